@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class HealthController : MonoBehaviour {
+    public int health = 100;
+
+    public void Hit() {
+        health--;
+    }
+}
