@@ -6,7 +6,7 @@ public class VehicleHitCollider : MonoBehaviour {
     /// </summary>
     public void OnTriggerStay(Collider other) {
         // Vehicles and ParkingSpot-named objects never damage.
-        if ( other. tag != "Vehicle" && !other.gameObject.name.Contains("ParkingSpot")) {
+        if (other.tag != "Vehicle" && !other.gameObject.name.Contains("ParkingSpot")) {
             FindObjectOfType<HealthController>().Hit();
         }
     }
